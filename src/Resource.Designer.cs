@@ -193,6 +193,18 @@ namespace germangrammarb1 {
 			
 			public const int b2 = 2131165282;
 			
+			public const int background_level6_norom = 2131165586;
+			
+			public const int background_level5_norom = 2131165585;
+			
+			public const int background_level4_norom = 2131165584;
+			
+			public const int background_level3_norom = 2131165583;
+			
+			public const int background_level2_norom = 2131165582;
+			
+			public const int background_level1_norom = 2131165581;
+			
 			public const int bar1 = 2131165283;
 			
 			public const int barfalse = 2131165284;
@@ -209,9 +221,15 @@ namespace germangrammarb1 {
 			
 			public const int btnbar = 2131165290;
 			
+			public const int btnfinish = 2131165587;
+			
 			public const int btnnormal = 2131165291;
 			
+			public const int btnok = 2131165588;
+			
 			public const int btnvor = 2131165292;
+			
+			public const int btnx = 2131165589;
 			
 			public const int c1 = 2131165293;
 			
@@ -222,6 +240,12 @@ namespace germangrammarb1 {
 			public const int cc2 = 2131165296;
 			
 			public const int coin2 = 2131165297;
+			
+			public const int corneroffbutton = 2131165592;
+			
+			public const int cornernormalbrown = 2131165591;
+			
+			public const int cornernormal = 2131165590;
 			
 			public const int default_scroll_handle_bottom = 2131165298;
 			
@@ -245,11 +269,23 @@ namespace germangrammarb1 {
 			
 			public const int downnn = 2131165308;
 			
+			public const int fahrasx12 = 2131165594;
+			
+			public const int fahrasx10 = 2131165593;
+			
 			public const int falsespacestyle = 2131165309;
 			
 			public const int falsestyle = 2131165310;
 			
 			public const int fixstyle = 2131165311;
+			
+			public const int gre_underline = 2131165598;
+			
+			public const int gre_bgrammar2 = 2131165597;
+			
+			public const int gre_bgrammar1 = 2131165596;
+			
+			public const int gra_underline = 2131165595;
 			
 			public const int h1 = 2131165312;
 			
@@ -709,6 +745,8 @@ namespace germangrammarb1 {
 			
 			public const int labstyle = 2131165540;
 			
+			public const int line = 2131165599;
+			
 			public const int lineralstyle = 2131165541;
 			
 			public const int mainbutton1 = 2131165542;
@@ -745,9 +783,19 @@ namespace germangrammarb1 {
 			
 			public const int notify_panel_notification_icon_bg = 2131165558;
 			
+			public const int red_underline = 2131165600;
+			
 			public const int rightstyle = 2131165559;
 			
 			public const int side_nav_bar = 2131165560;
+			
+			public const int skyblue8 = 2131165604;
+			
+			public const int skyblue7 = 2131165603;
+			
+			public const int skyblue3 = 2131165602;
+			
+			public const int skyblue2 = 2131165601;
 			
 			public const int spacestyle = 2131165561;
 			
@@ -760,6 +808,14 @@ namespace germangrammarb1 {
 			public const int teststyle = 2131165565;
 			
 			public const int teststylebar = 2131165566;
+			
+			public const int testx5tat = 2131165608;
+			
+			public const int testx5tabit = 2131165607;
+			
+			public const int testx20 = 2131165606;
+			
+			public const int testx10 = 2131165605;
 			
 			public const int tooltip_frame_dark = 2131165567;
 			
@@ -794,6 +850,174 @@ namespace germangrammarb1 {
 			}
 			
 			private Drawable() {
+			}
+		}
+		
+		public class Id {
+			
+			public const int adView11 = 2131230720;
+			
+			public const int adView2 = 2131230721;
+			
+			public const int ans1 = 2131230722;
+			
+			public const int ans10 = 2131230723;
+			
+			public const int ans2 = 2131230724;
+			
+			public const int ans3 = 2131230725;
+			
+			public const int ans4 = 2131230726;
+			
+			public const int ans5 = 2131230727;
+			
+			public const int ans6 = 2131230728;
+			
+			public const int ans7 = 2131230729;
+			
+			public const int ans8 = 2131230730;
+			
+			public const int ans9 = 2131230731;
+			
+			public const int btn1 = 2131230732;
+			
+			public const int btn2 = 2131230733;
+			
+			public const int btn3 = 2131230734;
+			
+			public const int btn4 = 2131230735;
+			
+			public const int btncorrect = 2131230736;
+			
+			public const int btncorrshow = 2131230737;
+			
+			public const int btnnew = 2131230738;
+			
+			public const int btnnew1 = 2131230739;
+			
+			public const int btnnew1check = 2131230740;
+			
+			public const int btnsort = 2131230741;
+			
+			public const int btntest = 2131230742;
+			
+			public const int btnwrite = 2131230743;
+			
+			public const int div = 2131230744;
+			
+			public const int fahrasnum = 2131230745;
+			
+			public const int gvAnswer = 2131230746;
+			
+			public const int gvSuggest = 2131230747;
+			
+			public const int img1 = 2131230748;
+			
+			public const int imgLogo = 2131230749;
+			
+			public const int lab1 = 2131230750;
+			
+			public const int lab2 = 2131230751;
+			
+			public const int lab3 = 2131230752;
+			
+			public const int lactivity1main = 2131230753;
+			
+			public const int leveltxt = 2131230754;
+			
+			public const int lmain = 2131230755;
+			
+			public const int ln1 = 2131230756;
+			
+			public const int mainregel = 2131230757;
+			
+			public const int prg1 = 2131230758;
+			
+			public const int qtextnum = 2131230759;
+			
+			public const int qtextw1 = 2131230760;
+			
+			public const int qtextw2 = 2131230761;
+			
+			public const int recyclerView = 2131230762;
+			
+			public const int regel = 2131230763;
+			
+			public const int rootnumtxt = 2131230764;
+			
+			public const int rootregel = 2131230765;
+			
+			public const int sug1 = 2131230766;
+			
+			public const int sug10 = 2131230767;
+			
+			public const int sug2 = 2131230768;
+			
+			public const int sug3 = 2131230769;
+			
+			public const int sug4 = 2131230770;
+			
+			public const int sug5 = 2131230771;
+			
+			public const int sug6 = 2131230772;
+			
+			public const int sug7 = 2131230773;
+			
+			public const int sug8 = 2131230774;
+			
+			public const int sug9 = 2131230775;
+			
+			public const int txt1 = 2131230776;
+			
+			public const int txt2 = 2131230777;
+			
+			public const int txt3 = 2131230778;
+			
+			public const int txt4 = 2131230779;
+			
+			public const int txt5 = 2131230780;
+			
+			static Id() {
+				Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Id() {
+			}
+		}
+		
+		public class Layout {
+			
+			public const int activity_opening_1 = 2131427328;
+			
+			public const int CardView1 = 2131427329;
+			
+			public const int lesson = 2131427330;
+			
+			public const int LessonBlockView = 2131427331;
+			
+			public const int list = 2131427332;
+			
+			public const int TestView = 2131427333;
+			
+			public const int write = 2131427334;
+			
+			static Layout() {
+				Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Layout() {
+			}
+		}
+		
+		public class Raw {
+			
+			public const int germangrammar53 = 2131623936;
+			
+			static Raw() {
+				Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Raw() {
 			}
 		}
 	}
