@@ -918,8 +918,8 @@ namespace germangrammarb1
                     int id16 = c.GetInt(c.GetColumnIndex("y1"));
                     int id17 = c.GetInt(c.GetColumnIndex("x2"));
                     int id18 = c.GetInt(c.GetColumnIndex("y2"));
-                    int id19 = c.GetInt(c.GetColumnIndex("x2"));
-                    int id20 = c.GetInt(c.GetColumnIndex("y2"));
+                    int id19 = c.GetInt(c.GetColumnIndex("x3"));
+                    int id20 = c.GetInt(c.GetColumnIndex("y3"));
                     int fahrasnum2 = c.GetInt(c.GetColumnIndex("fahrasnum"));
                     int t2color = c.GetInt(c.GetColumnIndex("t2color"));
                     int t2weight = c.GetInt(c.GetColumnIndex("t2weight"));
