@@ -82,8 +82,7 @@ namespace Android.Content
 
         public Intent PutExtras(Bundle extras)
         {
-            Extras ??= new Bundle();
-            Extras.PutAll(extras);
+            Extras = extras;
             return this;
         }
     }
@@ -123,14 +122,6 @@ namespace Android.OS
         public int GetInt(string key)
         {
             return ints.TryGetValue(key, out int value) ? value : 0;
-        }
-
-        internal void PutAll(Bundle other)
-        {
-            foreach (var pair in other.ints)
-            {
-                ints[pair.Key] = pair.Value;
-            }
         }
     }
 }

@@ -20,7 +20,7 @@ public class ReviewTests
         Button[] answers = Phone.Views<Button>(Resource.Id.btn1).Concat(Phone.Views<Button>(Resource.Id.btn2))
             .Concat(Phone.Views<Button>(Resource.Id.btn3)).Concat(Phone.Views<Button>(Resource.Id.btn4)).ToArray();
         Assert.Equal(12, answers.Length);
-        Assert.Equal(new[] { "denen", "dem", "die" }, answers.Where(b => Line(b).EndsWith("bg=btnok")).Select(b => b.Text).OrderBy(t => t == "denen" ? 0 : t == "dem" ? 1 : 2));
+        Assert.Equal(new[] { "dem", "denen", "die" }, answers.Where(b => Line(b).EndsWith("bg=btnok")).Select(b => b.Text).OrderBy(t => t));
         Assert.Equal(9, answers.Count(b => Line(b).EndsWith("bg=btnfinish")));
     }
 
