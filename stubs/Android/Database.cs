@@ -49,9 +49,7 @@ namespace Android.Database.Sqlite
 
         public static SQLiteDatabase OpenDatabase(string path, object factory, int flags)
         {
-            var db = new SQLiteDatabase(path);
-            db.Run("SELECT 1", null, stmt => 0);
-            return db;
+            return new SQLiteDatabase(path);
         }
 
         public ICursor RawQuery(string sql, string[] selectionArgs)
