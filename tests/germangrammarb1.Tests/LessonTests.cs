@@ -56,6 +56,15 @@ public class LessonTests
     }
 
     [Fact]
+    public void A_text_block_whose_unused_ranges_are_marked_minus_one_shows()
+    {
+        Phone.Db().WritableDatabase.ExecSQL("update lesson set x3=-1, y3=-1 where fahrasnum=2 and txttype='div'");
+        Phone.Tap(Phone.Views<LinearLayout>(Resource.Id.ln1)[1]);
+
+        Assert.Contains("div \"Das Passiv bildet man mit [werden] und dem [Partizip II].\" bg=White", Device.Screen());
+    }
+
+    [Fact]
     public void The_three_buttons_open_the_exercises_of_this_lesson()
     {
         Phone.Lesson("Konjunktiv II", Resource.Id.btnsort);
