@@ -245,11 +245,11 @@ namespace germangrammarb1
                 if (rightsatz[i].word1.Length > 0)
                 {
                     txt.Text = rightsatz[i].word1;
-                    suggestsatz[i].selected = 1;
+                    suggestsatz[getsuggestnum(i, suggestsatz)].selected = 1;
                     currentanswer[i].word1 = rightsatz[i].word1;
                     currentanswer[i].btnnum = getsuggestnum(i, suggestsatz);
-                    currentanswer[i].answernum = suggestsatz[i].ordnum;
-                    getbuttonview(i).Visibility = ViewStates.Invisible;
+                    currentanswer[i].answernum = suggestsatz[currentanswer[i].btnnum].ordnum;
+                    getbuttonview(currentanswer[i].btnnum).Visibility = ViewStates.Invisible;
                 }
             }
         }
@@ -344,6 +344,7 @@ namespace germangrammarb1
                             dragedbutton.Visibility = ViewStates.Invisible;
                             currentanswer[Convert.ToInt32(elem.Tag.ToString())].btnnum = Convert.ToInt32(dragedbutton.Tag.ToString());
                             currentanswer[Convert.ToInt32(elem.Tag.ToString())].answernum = suggestsatz[Convert.ToInt32(dragedbutton.Tag.ToString())].ordnum;
+                            suggestsatz[Convert.ToInt32(dragedbutton.Tag.ToString())].selected = 1;
                         }
                         break;
                     case DragAction.Entered:

@@ -99,6 +99,21 @@ public class SentenceOrderTests
     }
 
     [Fact]
+    public void Reveal_does_not_place_a_dragged_word_again()
+    {
+        string[] right = Open();
+        Phone.Drag(Word(right[right.Length - 1]), Slot(0));
+        foreach (string word in right.Take(right.Length - 2))
+        {
+            Phone.Tap(Word(word));
+        }
+
+        Tap(Resource.Id.btncorrect);
+
+        Assert.Equal("", Slot(right.Length - 1).Text.Trim());
+    }
+
+    [Fact]
     public void Reveal_fills_one_empty_slot_with_its_right_word()
     {
         string[] right = Open();
