@@ -76,7 +76,7 @@ namespace germangrammarb1
             }
             else
             {
-                btn = (Button)convertView;
+                return GetView(position, null, parent);
             }
             return btn;
         }

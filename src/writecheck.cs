@@ -123,7 +123,7 @@ namespace germangrammarb1
             }
             else
             {
-                btn = (Button)convertView;
+                return GetView(position, null, parent);
             }
             return btn;
         }

@@ -78,6 +78,19 @@ public class WriteTests
     }
 
     [Fact]
+    public void A_recycled_cell_shows_the_position_it_is_asked_for()
+    {
+        Open();
+        Phone.Tap(Letters()[0]);
+        var write = (writeActivity)Device.Current;
+
+        Assert.Equal("", ((Button)write.answerAdapter.GetView(1, Cells()[0], write.gvAnswer)).Text);
+        View used = write.suggestAdapter.GetView(0, null, write.gvSuggest);
+        Assert.Equal(ViewStates.Invisible, used.Visibility);
+        Assert.Equal(ViewStates.Visible, write.suggestAdapter.GetView(1, used, write.gvSuggest).Visibility);
+    }
+
+    [Fact]
     public void Reveal_fills_one_empty_cell_with_its_right_letter_marked()
     {
         string letters = Open().Replace(" ", "");
