@@ -18,6 +18,7 @@ namespace germangrammarb1
         private static int VERSION = 1;
 
         private Context context;
+        private SQLiteDatabase sqLiteDBopen;
 
 
         public DBHelper(Context context) : base(context, DB_NAME, null, VERSION)
@@ -36,7 +37,8 @@ namespace germangrammarb1
         {
             get
             {
-                return CreateSQLiteDB();
+                if (sqLiteDBopen == null) { sqLiteDBopen = CreateSQLiteDB(); }
+                return sqLiteDBopen;
             }
         }
 
@@ -79,6 +81,7 @@ namespace germangrammarb1
             catch (Exception ex)
             {
             }
+            if (!existsDB && streamWriter != null) { File.Delete(dbFilePath); }
 
             return sqLiteDB;
         }
@@ -842,22 +845,27 @@ namespace germangrammarb1
 
                 if (levelnum == 10)
                 {
+                    c.Close();
                     c = dblessons.RawQuery("SELECT * FROM fahras where (a11 =1 or a12=1) and selected=0   order by ordnum", null);
                 }
                 else if (levelnum == 11)
                 {
+                    c.Close();
                     c = dblessons.RawQuery("SELECT * FROM fahras where (a21 =1 or a22=1) and selected=0   order by ordnum", null);
                 }
                 else if (levelnum == 12)
                 {
+                    c.Close();
                     c = dblessons.RawQuery("SELECT * FROM fahras where (b11 =1 or b12=1) and selected=0   order by ordnum", null);
                 }
                 else if (levelnum == 13)
                 {
+                    c.Close();
                     c = dblessons.RawQuery("SELECT * FROM fahras where (b21 =1 or b22=1) and selected=0   order by ordnum", null);
                 }
                 else if (levelnum == 14)
                 {
+                    c.Close();
                     c = dblessons.RawQuery("SELECT * FROM fahras where (c11 =1 or c12=1) and selected=0   order by ordnum", null);
                 }
 
@@ -1402,6 +1410,7 @@ namespace germangrammarb1
                                                     hintcorrect, infostr, numchoiceit1, 0, imgname1, 0, infonum);
                     cc.Add(sss);
                 } while (c.MoveToNext());
+                c.Close();
                 c = dblessons.RawQuery("SELECT * FROM questionchoice  WHERE fahrasnum =80 order by random() limit 5", null);
                 c.MoveToFirst();
                 if (c == null) { return null; }
@@ -1427,6 +1436,7 @@ namespace germangrammarb1
                                                     hintcorrect, infostr, numchoiceit1, 0, imgname1, 0, infonum);
                     cc.Add(sss);
                 } while (c.MoveToNext());
+                c.Close();
                 c = dblessons.RawQuery("SELECT * FROM questionchoice  WHERE fahrasnum =80 order by random() limit 5", null);
                 c.MoveToFirst();
                 if (c == null) { return null; }
@@ -1539,6 +1549,7 @@ namespace germangrammarb1
                                                     hintcorrect, infostr, numchoiceit1, 0, imgname1, 0, infonum);
                     cc.Add(sss);
                 } while (c.MoveToNext());
+                c.Close();
                 c = dblessons.RawQuery("SELECT * FROM questionchoice  WHERE fahrasnum =80 order by random() limit 2", null);
                 c.MoveToFirst();
                 if (c == null) { return null; }
