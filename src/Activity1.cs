@@ -245,9 +245,9 @@ namespace germangrammarb1
                 if (rightsatz[i].word1.Length > 0)
                 {
                     txt.Text = rightsatz[i].word1;
-                    suggestsatz[getsuggestnum(i, suggestsatz)].selected = 1;
                     currentanswer[i].word1 = rightsatz[i].word1;
                     currentanswer[i].btnnum = getsuggestnum(i, suggestsatz);
+                    suggestsatz[currentanswer[i].btnnum].selected = 1;
                     currentanswer[i].answernum = suggestsatz[currentanswer[i].btnnum].ordnum;
                     getbuttonview(currentanswer[i].btnnum).Visibility = ViewStates.Invisible;
                 }
