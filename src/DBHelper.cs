@@ -875,17 +875,17 @@ namespace germangrammarb1
                 do
                 {
                     int id = c.GetInt(c.GetColumnIndex("id"));
-                    int id1 = c.GetInt(c.GetColumnIndex("booknum"));
-                    string id2 = c.GetString(c.GetColumnIndex("bookname"));
-                    int id3 = c.GetInt(c.GetColumnIndex("rootnum"));
-                    string id4 = c.GetString(c.GetColumnIndex("rootname"));
-                    int id5 = c.GetInt(c.GetColumnIndex("id"));
-                    string id6 = c.GetString(c.GetColumnIndex("fahrasname"));
+                    int booknum = c.GetInt(c.GetColumnIndex("booknum"));
+                    string bookname = c.GetString(c.GetColumnIndex("bookname"));
+                    int rootnum = c.GetInt(c.GetColumnIndex("rootnum"));
+                    string rootname = c.GetString(c.GetColumnIndex("rootname"));
+                    int fahrasnum = c.GetInt(c.GetColumnIndex("id"));
+                    string fahrasname = c.GetString(c.GetColumnIndex("fahrasname"));
                     string levelname = c.GetString(c.GetColumnIndex("levelname"));
-                    int id8 = c.GetInt(c.GetColumnIndex("levelnum"));
-                    int id9 = c.GetInt(c.GetColumnIndex("testpunkt"));
-                    int id10 = c.GetInt(c.GetColumnIndex("trainpunkt"));
-                    fahras ii = new fahras(id, id1, id2, id3, id4, id5, id6, id8, levelname, id9, id10);
+                    int levelnum1 = c.GetInt(c.GetColumnIndex("levelnum"));
+                    int testpunkt = c.GetInt(c.GetColumnIndex("testpunkt"));
+                    int trainpunkt = c.GetInt(c.GetColumnIndex("trainpunkt"));
+                    fahras ii = new fahras(id, booknum, bookname, rootnum, rootname, fahrasnum, fahrasname, levelnum1, levelname, testpunkt, trainpunkt);
                     cc.Add(ii);
 
                 } while (c.MoveToNext());
@@ -915,19 +915,19 @@ namespace germangrammarb1
                 do
                 {
                     int id = c.GetInt(c.GetColumnIndex("id"));
-                    int id1 = c.GetInt(c.GetColumnIndex("ordernum"));
-                    string id2 = c.GetString(c.GetColumnIndex("txt"));
+                    int ordernum = c.GetInt(c.GetColumnIndex("ordernum"));
+                    string txt = c.GetString(c.GetColumnIndex("txt"));
                     string txttype = c.GetString(c.GetColumnIndex("txttype"));
                     int direction = c.GetInt(c.GetColumnIndex("direction"));
-                    int id12 = c.GetInt(c.GetColumnIndex("t1color"));
-                    int id13 = c.GetInt(c.GetColumnIndex("t1weight"));
-                    string id14 = c.GetString(c.GetColumnIndex("t1txt"));
-                    int id15 = c.GetInt(c.GetColumnIndex("x1"));
-                    int id16 = c.GetInt(c.GetColumnIndex("y1"));
-                    int id17 = c.GetInt(c.GetColumnIndex("x2"));
-                    int id18 = c.GetInt(c.GetColumnIndex("y2"));
-                    int id19 = c.GetInt(c.GetColumnIndex("x3"));
-                    int id20 = c.GetInt(c.GetColumnIndex("y3"));
+                    int t1color = c.GetInt(c.GetColumnIndex("t1color"));
+                    int t1weight = c.GetInt(c.GetColumnIndex("t1weight"));
+                    string t1txt = c.GetString(c.GetColumnIndex("t1txt"));
+                    int x1 = c.GetInt(c.GetColumnIndex("x1"));
+                    int y1 = c.GetInt(c.GetColumnIndex("y1"));
+                    int x2 = c.GetInt(c.GetColumnIndex("x2"));
+                    int y2 = c.GetInt(c.GetColumnIndex("y2"));
+                    int x3 = c.GetInt(c.GetColumnIndex("x3"));
+                    int y3 = c.GetInt(c.GetColumnIndex("y3"));
                     int fahrasnum2 = c.GetInt(c.GetColumnIndex("fahrasnum"));
                     int t2color = c.GetInt(c.GetColumnIndex("t2color"));
                     int t2weight = c.GetInt(c.GetColumnIndex("t2weight"));
@@ -981,7 +981,7 @@ namespace germangrammarb1
                     int size4 = c.GetInt(c.GetColumnIndex("size4"));
                     int size5 = c.GetInt(c.GetColumnIndex("size5"));
 
-                    lessonblock ii = new lessonblock(id, id1, id2, txttype, direction, id14, id12, id13, id15, id16, id17, id18, id19, id20, fahrasnum, t2txt, t2color, t2weight, t2x1, t2y1, t2x2, t2y2, t2x3, t2y3, t3txt, t3color, t3weight, t3x1, t3y1, t3x2, t3y2, t3x3, t3y3,
+                    lessonblock ii = new lessonblock(id, ordernum, txt, txttype, direction, t1txt, t1color, t1weight, x1, y1, x2, y2, x3, y3, fahrasnum, t2txt, t2color, t2weight, t2x1, t2y1, t2x2, t2y2, t2x3, t2y3, t3txt, t3color, t3weight, t3x1, t3y1, t3x2, t3y2, t3x3, t3y3,
                         t4txt, t4color, t4weight, t4x1, t4y1, t4x2, t4y2, t4x3, t4y3, t5txt, t5color, t5weight, t5x1, t5y1, t5x2, t5y2, t5x3, t5y3,
                         grav1, grav2, grav3, grav4, grav5, size1, size2, size3, size4, size5);
                     cc.Add(ii);
