@@ -99,8 +99,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        int v1 = c.GetInt(c.GetColumnIndex("sss1"));
-                        cnt = v1;
+                        cnt = c.GetInt(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -125,8 +124,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        int v1 = c.GetInt(c.GetColumnIndex("sss1"));
-                        cnt = v1;
+                        cnt = c.GetInt(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -151,8 +149,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        int v1 = c.GetInt(c.GetColumnIndex("sss1"));
-                        cnt = v1;
+                        cnt = c.GetInt(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -177,8 +174,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        int v1 = c.GetInt(c.GetColumnIndex("sss1"));
-                        cnt = v1;
+                        cnt = c.GetInt(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -203,8 +199,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        int v1 = c.GetInt(c.GetColumnIndex("sss1"));
-                        cnt = v1;
+                        cnt = c.GetInt(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -230,8 +225,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        int v1 = c.GetInt(c.GetColumnIndex("sss1"));
-                        cnt = v1;
+                        cnt = c.GetInt(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -257,8 +251,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        int v1 = c.GetInt(c.GetColumnIndex("sss1"));
-                        cnt = v1;
+                        cnt = c.GetInt(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -356,8 +349,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        string v1 = c.GetString(c.GetColumnIndex("sss1"));
-                        sss = v1;
+                        sss = c.GetString(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -383,8 +375,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        string v1 = c.GetString(c.GetColumnIndex("sss1"));
-                        sss = v1;
+                        sss = c.GetString(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -402,7 +393,6 @@ namespace germangrammarb1
             List<Question> cc = new List<Question>();
             var dblessons = this.WritableDatabase;
             ICursor c;
-            int cnt = 0;
 
             try
             {
@@ -413,7 +403,6 @@ namespace germangrammarb1
 
                 do
                 {
-                    cnt += 1;
                     int v1 = c.GetInt(c.GetColumnIndex("id"));
                     string v2 = c.GetString(c.GetColumnIndex("q1"));
                     string v3 = c.GetString(c.GetColumnIndex("q2"));
@@ -441,7 +430,6 @@ namespace germangrammarb1
             List<Question> cc = new List<Question>();
             var dblessons = this.WritableDatabase;
             ICursor c;
-            int cnt = 0;
 
             try
             {
@@ -452,7 +440,6 @@ namespace germangrammarb1
 
                 do
                 {
-                    cnt += 1;
                     int v1 = c.GetInt(c.GetColumnIndex("id"));
                     string v2 = c.GetString(c.GetColumnIndex("q1"));
                     string v3 = c.GetString(c.GetColumnIndex("q2"));
@@ -480,7 +467,6 @@ namespace germangrammarb1
             List<Question> cc = new List<Question>();
             var dblessons = this.WritableDatabase;
             ICursor c;
-            int cnt = 0;
 
             try
             {
@@ -491,7 +477,6 @@ namespace germangrammarb1
 
                 do
                 {
-                    cnt += 1;
                     int v1 = c.GetInt(c.GetColumnIndex("id"));
                     string v2 = c.GetString(c.GetColumnIndex("q1"));
                     string v3 = c.GetString(c.GetColumnIndex("q2"));
@@ -519,7 +504,6 @@ namespace germangrammarb1
             List<Question> cc = new List<Question>();
             var dblessons = this.WritableDatabase;
             ICursor c;
-            int cnt = 0;
 
             try
             {
@@ -530,7 +514,6 @@ namespace germangrammarb1
 
                 do
                 {
-                    cnt += 1;
                     int v1 = c.GetInt(c.GetColumnIndex("id"));
                     string v2 = c.GetString(c.GetColumnIndex("q1"));
                     string v3 = c.GetString(c.GetColumnIndex("q2"));
@@ -558,7 +541,6 @@ namespace germangrammarb1
             List<Question> cc = new List<Question>();
             var dblessons = this.WritableDatabase;
             ICursor c;
-            int cnt = 0;
 
             try
             {
@@ -569,7 +551,6 @@ namespace germangrammarb1
 
                 do
                 {
-                    cnt += 1;
                     int v1 = c.GetInt(c.GetColumnIndex("id"));
                     string v2 = c.GetString(c.GetColumnIndex("q1"));
                     string v3 = c.GetString(c.GetColumnIndex("q2"));
@@ -597,7 +578,6 @@ namespace germangrammarb1
             List<Question> cc = new List<Question>();
             var dblessons = this.WritableDatabase;
             ICursor c;
-            int cnt = 0;
 
             try
             {
@@ -608,7 +588,6 @@ namespace germangrammarb1
 
                 do
                 {
-                    cnt += 1;
                     int v1 = c.GetInt(c.GetColumnIndex("id"));
                     string v2 = c.GetString(c.GetColumnIndex("q1"));
                     string v3 = c.GetString(c.GetColumnIndex("q2"));
@@ -733,8 +712,7 @@ namespace germangrammarb1
 
                 do
                 {
-                    int v1 = c.GetInt(c.GetColumnIndex("sss1"));
-                    cnt = v1;
+                    cnt = c.GetInt(c.GetColumnIndex("sss1"));
                 } while (c.MoveToNext());
 
                 c.Close();
@@ -796,7 +774,6 @@ namespace germangrammarb1
             List<fahras> cc = new List<fahras>();
             var dblessons = this.WritableDatabase;
             ICursor c;
-            int cnt = 0;
 
             try
             {
@@ -837,7 +814,6 @@ namespace germangrammarb1
             List<fahras> cc = new List<fahras>();
             var dblessons = this.WritableDatabase;
             ICursor c;
-            int cnt = 0;
 
             try
             {
@@ -903,7 +879,6 @@ namespace germangrammarb1
             List<lessonblock> cc = new List<lessonblock>();
             var dblessons = this.WritableDatabase;
             ICursor c;
-            int cnt = 0;
 
             try
             {
@@ -928,7 +903,6 @@ namespace germangrammarb1
                     int y2 = c.GetInt(c.GetColumnIndex("y2"));
                     int x3 = c.GetInt(c.GetColumnIndex("x3"));
                     int y3 = c.GetInt(c.GetColumnIndex("y3"));
-                    int fahrasnum2 = c.GetInt(c.GetColumnIndex("fahrasnum"));
                     int t2color = c.GetInt(c.GetColumnIndex("t2color"));
                     int t2weight = c.GetInt(c.GetColumnIndex("t2weight"));
                     string t2txt = c.GetString(c.GetColumnIndex("t2txt"));
@@ -1087,8 +1061,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        int v1 = c.GetInt(c.GetColumnIndex("sss1"));
-                        cnt = v1;
+                        cnt = c.GetInt(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -1113,8 +1086,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        int v1 = c.GetInt(c.GetColumnIndex("sss1"));
-                        cnt = v1;
+                        cnt = c.GetInt(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -1139,8 +1111,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        int v1 = c.GetInt(c.GetColumnIndex("sss1"));
-                        cnt = v1;
+                        cnt = c.GetInt(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -1165,8 +1136,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        int v1 = c.GetInt(c.GetColumnIndex("sss1"));
-                        cnt = v1;
+                        cnt = c.GetInt(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -1194,8 +1164,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        int v1 = c.GetInt(c.GetColumnIndex("sss1"));
-                        cnt = v1;
+                        cnt = c.GetInt(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -1221,8 +1190,7 @@ namespace germangrammarb1
 
                     do
                     {
-                        int v1 = c.GetInt(c.GetColumnIndex("sss1"));
-                        cnt = v1;
+                        cnt = c.GetInt(c.GetColumnIndex("sss1"));
                     } while (c.MoveToNext());
 
                     c.Close();
@@ -1650,7 +1618,6 @@ namespace germangrammarb1
                 }
 
             }
-            Random _random = new Random(100);
             try
             {
                 c = dblessons.RawQuery("SELECT * FROM answerchoice  where qnum in (" + qnum12 + ") ", null);
@@ -1661,7 +1628,6 @@ namespace germangrammarb1
                     int id1 = c.GetInt(c.GetColumnIndex("id"));
                     int qnum = c.GetInt(c.GetColumnIndex("qnum"));
                     string ans = c.GetString(c.GetColumnIndex("ans"));
-                    string ans2 = "";
                     int anstrue = c.GetInt(c.GetColumnIndex("anstrue"));
                     int ansid = 0;
                     answerchoice sss = new answerchoice(qnum, ans, anstrue, 0, 0, id1, ansid, 0);
