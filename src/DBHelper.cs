@@ -403,18 +403,18 @@ namespace germangrammarb1
 
                 do
                 {
-                    int v1 = c.GetInt(c.GetColumnIndex("id"));
-                    string v2 = c.GetString(c.GetColumnIndex("q1"));
-                    string v3 = c.GetString(c.GetColumnIndex("q2"));
-                    string v4 = c.GetString(c.GetColumnIndex("ans1"));
-                    string v5 = c.GetString(c.GetColumnIndex("ans2"));
-                    string v6 = c.GetString(c.GetColumnIndex("ans3"));
-                    string v7 = c.GetString(c.GetColumnIndex("ans4"));
-                    string v8 = c.GetString(c.GetColumnIndex("correctanswer"));
-                    string v9 = "";
+                    int id = c.GetInt(c.GetColumnIndex("id"));
+                    string q1 = c.GetString(c.GetColumnIndex("q1"));
+                    string q2 = c.GetString(c.GetColumnIndex("q2"));
+                    string ans1 = c.GetString(c.GetColumnIndex("ans1"));
+                    string ans2 = c.GetString(c.GetColumnIndex("ans2"));
+                    string ans3 = c.GetString(c.GetColumnIndex("ans3"));
+                    string ans4 = c.GetString(c.GetColumnIndex("ans4"));
+                    string correctanswer = c.GetString(c.GetColumnIndex("correctanswer"));
+                    string testlastanswer = "";
                     int fav = c.GetInt(c.GetColumnIndex("fav"));
                     int anst = 0;
-                    Question qq = new Question(v1, v2, v3, v8, v4, v5, v6, v7, anst, v9, fav);
+                    Question qq = new Question(id, q1, q2, correctanswer, ans1, ans2, ans3, ans4, anst, testlastanswer, fav);
                     cc.Add(qq);
                 } while (c.MoveToNext());
 
@@ -440,18 +440,18 @@ namespace germangrammarb1
 
                 do
                 {
-                    int v1 = c.GetInt(c.GetColumnIndex("id"));
-                    string v2 = c.GetString(c.GetColumnIndex("q1"));
-                    string v3 = c.GetString(c.GetColumnIndex("q2"));
-                    string v4 = c.GetString(c.GetColumnIndex("ans1"));
-                    string v5 = c.GetString(c.GetColumnIndex("ans2"));
-                    string v6 = c.GetString(c.GetColumnIndex("ans3"));
-                    string v7 = c.GetString(c.GetColumnIndex("ans4"));
-                    string v8 = c.GetString(c.GetColumnIndex("correctanswer"));
-                    string v9 = "";
+                    int id = c.GetInt(c.GetColumnIndex("id"));
+                    string q1 = c.GetString(c.GetColumnIndex("q1"));
+                    string q2 = c.GetString(c.GetColumnIndex("q2"));
+                    string ans1 = c.GetString(c.GetColumnIndex("ans1"));
+                    string ans2 = c.GetString(c.GetColumnIndex("ans2"));
+                    string ans3 = c.GetString(c.GetColumnIndex("ans3"));
+                    string ans4 = c.GetString(c.GetColumnIndex("ans4"));
+                    string correctanswer = c.GetString(c.GetColumnIndex("correctanswer"));
+                    string testlastanswer = "";
                     int fav = c.GetInt(c.GetColumnIndex("fav"));
                     int anst = 0;
-                    Question qq = new Question(v1, v2, v3, v8, v4, v5, v6, v7, anst, v9, fav);
+                    Question qq = new Question(id, q1, q2, correctanswer, ans1, ans2, ans3, ans4, anst, testlastanswer, fav);
                     cc.Add(qq);
                 } while (c.MoveToNext());
 
@@ -477,18 +477,18 @@ namespace germangrammarb1
 
                 do
                 {
-                    int v1 = c.GetInt(c.GetColumnIndex("id"));
-                    string v2 = c.GetString(c.GetColumnIndex("q1"));
-                    string v3 = c.GetString(c.GetColumnIndex("q2"));
-                    string v4 = c.GetString(c.GetColumnIndex("ans1"));
-                    string v5 = c.GetString(c.GetColumnIndex("ans2"));
-                    string v6 = c.GetString(c.GetColumnIndex("ans3"));
-                    string v7 = c.GetString(c.GetColumnIndex("ans4"));
-                    string v8 = c.GetString(c.GetColumnIndex("correctanswer"));
-                    string v9 = "";
+                    int id = c.GetInt(c.GetColumnIndex("id"));
+                    string q1 = c.GetString(c.GetColumnIndex("q1"));
+                    string q2 = c.GetString(c.GetColumnIndex("q2"));
+                    string ans1 = c.GetString(c.GetColumnIndex("ans1"));
+                    string ans2 = c.GetString(c.GetColumnIndex("ans2"));
+                    string ans3 = c.GetString(c.GetColumnIndex("ans3"));
+                    string ans4 = c.GetString(c.GetColumnIndex("ans4"));
+                    string correctanswer = c.GetString(c.GetColumnIndex("correctanswer"));
+                    string testlastanswer = "";
                     int fav = c.GetInt(c.GetColumnIndex("fav"));
                     int anst = 0;
-                    Question qq = new Question(v1, v2, v3, v8, v4, v5, v6, v7, anst, v9, fav);
+                    Question qq = new Question(id, q1, q2, correctanswer, ans1, ans2, ans3, ans4, anst, testlastanswer, fav);
                     cc.Add(qq);
                 } while (c.MoveToNext());
 
@@ -514,18 +514,18 @@ namespace germangrammarb1
 
                 do
                 {
-                    int v1 = c.GetInt(c.GetColumnIndex("id"));
-                    string v2 = c.GetString(c.GetColumnIndex("q1"));
-                    string v3 = c.GetString(c.GetColumnIndex("q2"));
-                    string v4 = c.GetString(c.GetColumnIndex("ans1"));
-                    string v5 = c.GetString(c.GetColumnIndex("ans2"));
-                    string v6 = c.GetString(c.GetColumnIndex("ans3"));
-                    string v7 = c.GetString(c.GetColumnIndex("ans4"));
-                    string v8 = c.GetString(c.GetColumnIndex("correctanswer"));
-                    string v9 = "";
+                    int id = c.GetInt(c.GetColumnIndex("id"));
+                    string q1 = c.GetString(c.GetColumnIndex("q1"));
+                    string q2 = c.GetString(c.GetColumnIndex("q2"));
+                    string ans1 = c.GetString(c.GetColumnIndex("ans1"));
+                    string ans2 = c.GetString(c.GetColumnIndex("ans2"));
+                    string ans3 = c.GetString(c.GetColumnIndex("ans3"));
+                    string ans4 = c.GetString(c.GetColumnIndex("ans4"));
+                    string correctanswer = c.GetString(c.GetColumnIndex("correctanswer"));
+                    string testlastanswer = "";
                     int fav = c.GetInt(c.GetColumnIndex("fav"));
                     int anst = 0;
-                    Question qq = new Question(v1, v2, v3, v8, v4, v5, v6, v7, anst, v9, fav);
+                    Question qq = new Question(id, q1, q2, correctanswer, ans1, ans2, ans3, ans4, anst, testlastanswer, fav);
                     cc.Add(qq);
                 } while (c.MoveToNext());
 
@@ -551,18 +551,18 @@ namespace germangrammarb1
 
                 do
                 {
-                    int v1 = c.GetInt(c.GetColumnIndex("id"));
-                    string v2 = c.GetString(c.GetColumnIndex("q1"));
-                    string v3 = c.GetString(c.GetColumnIndex("q2"));
-                    string v4 = c.GetString(c.GetColumnIndex("ans1"));
-                    string v5 = c.GetString(c.GetColumnIndex("ans2"));
-                    string v6 = c.GetString(c.GetColumnIndex("ans3"));
-                    string v7 = c.GetString(c.GetColumnIndex("ans4"));
-                    string v8 = c.GetString(c.GetColumnIndex("correctanswer"));
-                    string v9 = "";
+                    int id = c.GetInt(c.GetColumnIndex("id"));
+                    string q1 = c.GetString(c.GetColumnIndex("q1"));
+                    string q2 = c.GetString(c.GetColumnIndex("q2"));
+                    string ans1 = c.GetString(c.GetColumnIndex("ans1"));
+                    string ans2 = c.GetString(c.GetColumnIndex("ans2"));
+                    string ans3 = c.GetString(c.GetColumnIndex("ans3"));
+                    string ans4 = c.GetString(c.GetColumnIndex("ans4"));
+                    string correctanswer = c.GetString(c.GetColumnIndex("correctanswer"));
+                    string testlastanswer = "";
                     int fav = c.GetInt(c.GetColumnIndex("fav"));
                     int anst = 0;
-                    Question qq = new Question(v1, v2, v3, v8, v4, v5, v6, v7, anst, v9, fav);
+                    Question qq = new Question(id, q1, q2, correctanswer, ans1, ans2, ans3, ans4, anst, testlastanswer, fav);
                     cc.Add(qq);
                 } while (c.MoveToNext());
 
@@ -588,18 +588,18 @@ namespace germangrammarb1
 
                 do
                 {
-                    int v1 = c.GetInt(c.GetColumnIndex("id"));
-                    string v2 = c.GetString(c.GetColumnIndex("q1"));
-                    string v3 = c.GetString(c.GetColumnIndex("q2"));
-                    string v4 = c.GetString(c.GetColumnIndex("ans1"));
-                    string v5 = c.GetString(c.GetColumnIndex("ans2"));
-                    string v6 = c.GetString(c.GetColumnIndex("ans3"));
-                    string v7 = c.GetString(c.GetColumnIndex("ans4"));
-                    string v8 = c.GetString(c.GetColumnIndex("correctanswer"));
-                    string v9 = c.GetString(c.GetColumnIndex("testlastanswer"));
+                    int id = c.GetInt(c.GetColumnIndex("id"));
+                    string q1 = c.GetString(c.GetColumnIndex("q1"));
+                    string q2 = c.GetString(c.GetColumnIndex("q2"));
+                    string ans1 = c.GetString(c.GetColumnIndex("ans1"));
+                    string ans2 = c.GetString(c.GetColumnIndex("ans2"));
+                    string ans3 = c.GetString(c.GetColumnIndex("ans3"));
+                    string ans4 = c.GetString(c.GetColumnIndex("ans4"));
+                    string correctanswer = c.GetString(c.GetColumnIndex("correctanswer"));
+                    string testlastanswer = c.GetString(c.GetColumnIndex("testlastanswer"));
                     int anst = 0;
                     int fav = c.GetInt(c.GetColumnIndex("fav"));
-                    Question qq = new Question(v1, v2, v3, v8, v4, v5, v6, v7, anst, v9, fav);
+                    Question qq = new Question(id, q1, q2, correctanswer, ans1, ans2, ans3, ans4, anst, testlastanswer, fav);
                     cc.Add(qq);
                 } while (c.MoveToNext());
 
