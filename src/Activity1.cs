@@ -46,9 +46,7 @@ namespace germangrammarb1
         {
             base.OnCreate(savedInstanceState);
             SetContentView(Resource.Layout.activity_opening_1);
-            var pid = Intent.Extras;
-
-            fahrasnum = pid.GetInt("fahrasnum");
+            fahrasnum = Intent.Extras.GetInt("fahrasnum");
 
             rightsatz = new List<word>();
             currentanswer = new List<word>();
@@ -182,7 +180,6 @@ namespace germangrammarb1
         }
         public void newevent()
         {
-            int cntansw = rightsatz.Count, cntsug = suggestsatz.Count;
             for (int i = 0; i < 10; i++)
             {
                 Button btn = gettextview(i);
@@ -207,8 +204,8 @@ namespace germangrammarb1
                 Button b = (Button)sender;
                     if (t.Text.Trim() == "")
                     {
-                        t.Text = b.Text.ToString();
-                        currentanswer[a].word1 = b.Text.ToString();
+                        t.Text = b.Text;
+                        currentanswer[a].word1 = b.Text;
                         currentanswer[a].btnnum = Convert.ToInt32(b.Tag.ToString());
                         currentanswer[a].answernum = suggestsatz[Convert.ToInt32(b.Tag.ToString())].ordnum;
                         suggestsatz[Convert.ToInt32(b.Tag.ToString())].selected = 1;
@@ -223,7 +220,6 @@ namespace germangrammarb1
             if (t.Text.Trim() != "")
             {
                 int n=Convert.ToInt32(t.Tag.ToString());
-                int n1=currentanswer[n].answernum;
                 int n2 = currentanswer[n].btnnum;
                 getbuttonview(n2).Visibility = ViewStates.Visible;
                 currentanswer[n].word1 = "";
@@ -240,7 +236,6 @@ namespace germangrammarb1
             for (int i=0; i<cntright; i++)
             {
                 TextView txt = gettextview(i);
-                Button btn = getbuttonview(i);
 
                 if (rightsatz[i].word1.Length > 0)
                 {
@@ -276,8 +271,8 @@ namespace germangrammarb1
             {
                Button txt = gettextview(a);
                Button btn = getbuttonview(ff);
-               txt.Text = btn.Text.ToString();
-               currentanswer[a].word1 = btn.Text.ToString();
+               txt.Text = btn.Text;
+               currentanswer[a].word1 = btn.Text;
                currentanswer[a].btnnum = Convert.ToInt32(btn.Tag.ToString());
                currentanswer[a].answernum = ff;
                suggestsatz[ff].selected = 1;
@@ -326,7 +321,6 @@ namespace germangrammarb1
             if (sender != null)
             {
                 var elem= sender as TextView;
-                var s = elem.Text;
                 var evt = e.Event;
 
                 switch (evt.Action)
@@ -339,8 +333,8 @@ namespace germangrammarb1
                         if (elem.Text.Trim() == "")
                         {
                             e.Handled = true;
-                            elem.Text = dragedbutton.Text.ToString();
-                            currentanswer[Convert.ToInt32(elem.Tag.ToString())].word1 = dragedbutton.Text.ToString();
+                            elem.Text = dragedbutton.Text;
+                            currentanswer[Convert.ToInt32(elem.Tag.ToString())].word1 = dragedbutton.Text;
                             dragedbutton.Visibility = ViewStates.Invisible;
                             currentanswer[Convert.ToInt32(elem.Tag.ToString())].btnnum = Convert.ToInt32(dragedbutton.Tag.ToString());
                             currentanswer[Convert.ToInt32(elem.Tag.ToString())].answernum = suggestsatz[Convert.ToInt32(dragedbutton.Tag.ToString())].ordnum;
@@ -428,29 +422,28 @@ namespace germangrammarb1
         }
         public int getfirstempty(List<word> listword)
         {
-            int maxlenchar = -1;
+            int result = -1;
             int n = rightsatz.Count;
             for (int i = 0; i < n; i++)
             {
                 string t= listword[i].word1;
                 if (t.Trim() == "")
                 {
-                    maxlenchar = i;
+                    result = i;
                     break;
                 }
             }
-            return maxlenchar;
+            return result;
 
         }
         public int getrandomempty(List<word> listword)
         {
-            int maxlenchar = -1;
+            int result = -1;
             List<int> lr = new List<int>();
             int n = rightsatz.Count;
             for (int i = 0; i < n; i++)
             {
                 string t = listword[i].word1;
-                int fest = listword[i].festsort;
                 if (t.Trim() == "")
                 {
                     lr.Add(i);
@@ -459,8 +452,8 @@ namespace germangrammarb1
             //select random
             Random rnd = new Random();
             if (lr.Count > 0)
-                maxlenchar = lr[rnd.Next(0, lr.Count)];
-            return maxlenchar;
+                result = lr[rnd.Next(0, lr.Count)];
+            return result;
         }
         #endregion
 
