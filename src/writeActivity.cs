@@ -61,9 +61,7 @@ namespace germangrammarb1
         {
             base.OnCreate(bundle);
             SetContentView(Resource.Layout.write);
-            bundle = this.Intent.Extras;
-            fahrasnum = bundle.GetInt("fahrasnum");
-            aqsamPlay = new List<writeword>();
+            fahrasnum = Intent.Extras.GetInt("fahrasnum");
 
             db = new DBHelper(this);
             aqsamPlay = db.getwritewordquestion(fahrasnum);
@@ -96,21 +94,19 @@ namespace germangrammarb1
 
             btn1.Click += (e, i) =>
             {
-                List<ansitem> answercheck = new List<ansitem>();
-                answercheck = answercurr;
                 for (int j = 0; j < answercurr.Count(); j++)
                 {
                     int k = getsuggfromans(j);
                     if (k > -1)
                     {
-                        answercheck[j].valcurrent = answercurr[j].valcorrect;
-                        answercheck[j].suggord = k;
-                        answercheck[j].statevisible = 1;
+                        answercurr[j].valcurrent = answercurr[j].valcorrect;
+                        answercurr[j].suggord = k;
+                        answercurr[j].statevisible = 1;
                         suggestSource1[k].curransord = j;
                         suggestSource1[k].statevisible = -1;
                     }
                 }
-                checkanswerAdapter = new writecheck(this, this, answercheck, 100);
+                checkanswerAdapter = new writecheck(this, this, answercurr, 100);
                 checkanswerAdapter.NotifyDataSetChanged();
                 gvAnswer.Adapter = checkanswerAdapter;
                 suggestAdapter = new GridViewwrite(suggestSource1, this, this);
@@ -179,7 +175,6 @@ namespace germangrammarb1
             fullalles = 0;
             suggestSource = new List<string>();
             answercurrvisible = new List<int>();
-            aqsamPlay = new List<writeword>();
             aqsamPlay = db.getwritewordquestion(fahrasnum);
 
             level = 5;
@@ -224,31 +219,30 @@ namespace germangrammarb1
 
         public string getanscode1(string ans1, List<ansitem> answercurr)
         {
-            string tlr1 = "";
-            int nn1 = answercurr.Count();
+            string code = "";
             for (int i = 0; i < answercurr.Count(); i++)
             {
                 if (answercurr[i].statevisible == 100) { break; }
-                if (answercurr[i].statevisible == -1) { tlr1 += "_"; } else { tlr1 += answercurr[i].valcurrent; }
+                if (answercurr[i].statevisible == -1) { code += "_"; } else { code += answercurr[i].valcurrent; }
             }
-            return tlr1;
+            return code;
         }
 
         public string getanscode2(string ans1, List<ansitem> answercurr)
         {
-            string tlr1 = "";
-            int nn1 = answercurr.Count(), is1n1 = answercurr.Count();
+            string code = "";
+            int nn1 = answercurr.Count(), start = answercurr.Count();
             for (int j = 0; j < answercurr.Count(); j++)
             {
-                if (answercurr[j].statevisible == 100) { is1n1 = j + 1; break; }
+                if (answercurr[j].statevisible == 100) { start = j + 1; break; }
             }
 
 
-            for (int i = is1n1; i < nn1; i++)
+            for (int i = start; i < nn1; i++)
             {
-                if (answercurr[i].statevisible == -1) { tlr1 += "_"; } else { tlr1 += answercurr[i].valcurrent; }
+                if (answercurr[i].statevisible == -1) { code += "_"; } else { code += answercurr[i].valcurrent; }
             }
-            return tlr1;
+            return code;
         }
         private void InitViews()
         { }
@@ -348,8 +342,6 @@ namespace germangrammarb1
 
         public void setValueToToolsanswer(string word, GridView gv2)
         {
-
-            Random random = new Random();
 
             word = word.Substring(word.LastIndexOf("/") + 1);
 

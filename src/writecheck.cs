@@ -50,8 +50,8 @@ namespace germangrammarb1
                 btn.SetBackgroundResource(Resource.Drawable.cornernormal);
                 btn.SetTextColor(Color.Black);
 
-                btn.Text = Convert.ToString(answercurr[position].valcurrent);
-                if (Convert.ToString(answercurr[position].valcorrect).Trim() != "")
+                btn.Text = answercurr[position].valcurrent;
+                if (answercurr[position].valcorrect.Trim() != "")
                 {
                     btn.SetBackgroundResource(Resource.Drawable.cornernormal);
                 }
@@ -62,7 +62,7 @@ namespace germangrammarb1
 
                 if (typ == 100)
                 {
-                    if (Convert.ToString(answercurr[position].valcorrect).Trim() == Convert.ToString(answercurr[position].valcurrent).Trim())
+                    if (answercurr[position].valcorrect.Trim() == answercurr[position].valcurrent.Trim())
                     {
                         btn.SetBackgroundResource(Resource.Drawable.cornernormalbrown);
                     }
@@ -75,7 +75,7 @@ namespace germangrammarb1
 
                 else if (typ == 200)
                 {
-                    if (Convert.ToString(answercurr[position].valcorrect).Trim() == Convert.ToString(answercurr[position].valcurrent).Trim())
+                    if (answercurr[position].valcorrect.Trim() == answercurr[position].valcurrent.Trim())
                     {
                         btn.SetBackgroundResource(Resource.Drawable.cornernormalbrown);
                     }
@@ -91,7 +91,7 @@ namespace germangrammarb1
                     if (position == typ)
                     {
                         btn.SetBackgroundResource(Resource.Drawable.cornernormalbrown);
-                        btn.Text = Convert.ToString(answercurr[position].valcurrent);
+                        btn.Text = answercurr[position].valcurrent;
                     }
                 }
 
