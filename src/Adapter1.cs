@@ -75,7 +75,6 @@ namespace germangrammarb1
             ln1.Click += (e, i) =>
             {
                 int fahrasnumm = System.Convert.ToInt32(fahrasnum.Text);
-                int rootnum = System.Convert.ToInt32(rootnumtxt.Text);
                 Intent intent = new Intent(itemview.Context, typeof(lessonActivity2));
                 Bundle b = new Bundle();
                 b.PutInt("fahrasnum", fahrasnumm);

@@ -407,7 +407,6 @@ namespace germangrammarb1
         public void setspandiv(int x1, int y1, int x2, int y2, int x3, int y3, string txt, TextView txtview)
         {
             SpannableString spannableString = new SpannableString(txt);
-            int i = txt.Length;
 
             if (x1 == -1) { x1 = 0; }
             if (y1 == -1) { y1 = 0; }
@@ -426,7 +425,6 @@ namespace germangrammarb1
         public void setspan(int x1, int y1, int x2, int y2, int x3, int y3, string txt, TextView txtview)
         {
             SpannableString spannableString = new SpannableString(txt);
-            int i = txt.Length;
 
             if (x1 == -1) { x1 = 0; }
             if (y1 == -1) { y1 = 0; }
