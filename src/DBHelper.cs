@@ -75,7 +75,7 @@ namespace germangrammarb1
                 //open the db if exists
                 if (existsDB)
                 {
-                    sqLiteDB = SQLiteDatabase.OpenDatabase(dbFilePath, null, 0);
+                    sqLiteDB = SQLiteDatabase.OpenDatabase(dbFilePath, null, DatabaseOpenFlags.OpenReadwrite);
                 }
             }
             catch (Exception ex)

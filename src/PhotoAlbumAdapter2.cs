@@ -151,11 +151,11 @@ namespace germangrammarb1
             }
             else if (txttype == "table")
             {
-                var param1 = new LinearLayout.LayoutParams(0, -1, t1weight);
-                var param2 = new LinearLayout.LayoutParams(0, -1, t2weight);
-                var param3 = new LinearLayout.LayoutParams(0, -1, t3weight);
-                var param4 = new LinearLayout.LayoutParams(0, -1, t4weight);
-                var param5 = new LinearLayout.LayoutParams(0, -1, t5weight);
+                var param1 = new LinearLayout.LayoutParams(0, ViewGroup.LayoutParams.MatchParent, t1weight);
+                var param2 = new LinearLayout.LayoutParams(0, ViewGroup.LayoutParams.MatchParent, t2weight);
+                var param3 = new LinearLayout.LayoutParams(0, ViewGroup.LayoutParams.MatchParent, t3weight);
+                var param4 = new LinearLayout.LayoutParams(0, ViewGroup.LayoutParams.MatchParent, t4weight);
+                var param5 = new LinearLayout.LayoutParams(0, ViewGroup.LayoutParams.MatchParent, t5weight);
 
                 vh.img1.Visibility = ViewStates.Gone;
                 vh.div.Visibility = ViewStates.Gone;
@@ -200,8 +200,6 @@ namespace germangrammarb1
             }
             else
             {
-                LinearLayout.LayoutParams params1 = new LinearLayout.LayoutParams(0, -2);
-
                 vh.img1.Visibility = ViewStates.Gone;
                 vh.div.Visibility = ViewStates.Visible;
                 vh.ln1.Visibility = ViewStates.Gone;

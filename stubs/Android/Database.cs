@@ -38,6 +38,11 @@ namespace Android.Database.Sqlite
         public abstract void OnUpgrade(SQLiteDatabase db, int oldVersion, int newVersion);
     }
 
+    public enum DatabaseOpenFlags
+    {
+        OpenReadwrite = 0
+    }
+
     public class SQLiteDatabase
     {
         readonly string path;
@@ -47,7 +52,7 @@ namespace Android.Database.Sqlite
             this.path = path;
         }
 
-        public static SQLiteDatabase OpenDatabase(string path, object factory, int flags)
+        public static SQLiteDatabase OpenDatabase(string path, object factory, DatabaseOpenFlags flags)
         {
             return new SQLiteDatabase(path);
         }

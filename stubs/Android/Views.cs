@@ -161,6 +161,8 @@ namespace Android.Views
 
         public class LayoutParams
         {
+            public const int MatchParent = -1;
+
             public LayoutParams(int width, int height)
             {
             }

@@ -117,10 +117,6 @@ namespace Android.Widget
 
         public new class LayoutParams : ViewGroup.LayoutParams
         {
-            public LayoutParams(int width, int height) : base(width, height)
-            {
-            }
-
             public LayoutParams(int width, int height, float weight) : base(width, height)
             {
             }
