@@ -1289,15 +1289,15 @@ namespace germangrammarb1
                     string qtext = c.GetString(c.GetColumnIndex("qtext"));
                     int qnum = c.GetInt(c.GetColumnIndex("qnum"));
                     int qLevel = c.GetInt(c.GetColumnIndex("qlevel"));
-                    string hintcorrect = c.GetString(c.GetColumnIndex("ans1"));
-                    string hintfalse = c.GetString(c.GetColumnIndex("ans2"));
+                    string ans1 = c.GetString(c.GetColumnIndex("ans1"));
+                    string ans2 = c.GetString(c.GetColumnIndex("ans2"));
 
                     string lab1 = c.GetString(c.GetColumnIndex("lab1"));
                     string lab2 = c.GetString(c.GetColumnIndex("lab2"));
                     string lab3 = c.GetString(c.GetColumnIndex("lab3"));
                     string info = c.GetString(c.GetColumnIndex("info"));
 
-                    writeword sss = new writeword(id1, qtext, fahrasnum, qLevel, qnum, lab1, hintcorrect, lab2, hintfalse, lab3, info);
+                    writeword sss = new writeword(id1, qtext, fahrasnum, qLevel, qnum, lab1, ans1, lab2, ans2, lab3, info);
                     cc.Add(sss);
                 } while (c.MoveToNext());
 
@@ -1604,23 +1604,23 @@ namespace germangrammarb1
             var dblessons = this.WritableDatabase;
             ICursor c;
 
-            string qnum12 = "";
-            int cnt1 = listquestions.Count() - 1;
+            string qnums = "";
+            int last = listquestions.Count() - 1;
             for (int i = 0; i < listquestions.Count(); i++)
             {
-                if (i == cnt1)
+                if (i == last)
                 {
-                    qnum12 = qnum12 + listquestions[i].id.ToString();
+                    qnums = qnums + listquestions[i].id.ToString();
                 }
                 else
                 {
-                    qnum12 = qnum12 + listquestions[i].id.ToString() + ",";
+                    qnums = qnums + listquestions[i].id.ToString() + ",";
                 }
 
             }
             try
             {
-                c = dblessons.RawQuery("SELECT * FROM answerchoice  where qnum in (" + qnum12 + ") ", null);
+                c = dblessons.RawQuery("SELECT * FROM answerchoice  where qnum in (" + qnums + ") ", null);
                 if (c == null) { return null; }
                 c.MoveToFirst();
                 do
@@ -1629,8 +1629,8 @@ namespace germangrammarb1
                     int qnum = c.GetInt(c.GetColumnIndex("qnum"));
                     string ans = c.GetString(c.GetColumnIndex("ans"));
                     int anstrue = c.GetInt(c.GetColumnIndex("anstrue"));
-                    int ansid = 0;
-                    answerchoice sss = new answerchoice(qnum, ans, anstrue, 0, 0, id1, ansid, 0);
+                    int answered = 0;
+                    answerchoice sss = new answerchoice(qnum, ans, anstrue, 0, 0, id1, answered, 0);
                     cc.Add(sss);
                 } while (c.MoveToNext());
 

@@ -79,7 +79,7 @@ namespace germangrammarb1
             vh.qtextnum.Text = (index + 1).ToString() ?? "";
 
 
-            var correctanswer2 = questionPlay[index].correctanswer;
+            var correctanswer = questionPlay[index].correctanswer;
 
             vh.qtextw1.Text = questionPlay[index].qtext1;
             vh.qtextw2.Text = questionPlay[index].qtext2;
@@ -116,20 +116,20 @@ namespace germangrammarb1
 
             }
 
-            if ((correctanswer2 == vh.btn1.Text))
+            if ((correctanswer == vh.btn1.Text))
             {
                 vh.btn1.SetBackgroundResource(Resource.Drawable.btnok);
 
             }
-            else if ((correctanswer2 == vh.btn2.Text))
+            else if ((correctanswer == vh.btn2.Text))
             {
                 vh.btn2.SetBackgroundResource(Resource.Drawable.btnok);
             }
-            else if ((correctanswer2 == vh.btn3.Text))
+            else if ((correctanswer == vh.btn3.Text))
             {
                 vh.btn3.SetBackgroundResource(Resource.Drawable.btnok);
             }
-            else if ((correctanswer2 == vh.btn4.Text))
+            else if ((correctanswer == vh.btn4.Text))
             {
                 vh.btn4.SetBackgroundResource(Resource.Drawable.btnok);
             }

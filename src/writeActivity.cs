@@ -292,7 +292,7 @@ namespace germangrammarb1
 
         public int getrandomempty(List<ansitem> listword, List<suggitem> sugg)
         {
-            int tlr = -1;
+            int result = -1;
             List<int> list1 = new List<int>();
 
             for (int i = 0; i < listword.Count; i++)
@@ -309,9 +309,9 @@ namespace germangrammarb1
             Random random1 = new Random();
             if (list1.Count > 0)
             {
-                return tlr = list1[random1.Next(0, list1.Count)];
+                return list1[random1.Next(0, list1.Count)];
             }
-            return tlr;
+            return result;
         }
 
 
