@@ -309,7 +309,7 @@ namespace germangrammarb1
             Random random1 = new Random();
             if (list1.Count > 0)
             {
-                return list1[random1.Next(0, list1.Count)];
+                result = list1[random1.Next(0, list1.Count)];
             }
             return result;
         }
