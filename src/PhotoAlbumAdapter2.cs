@@ -404,20 +404,7 @@ namespace germangrammarb1
 
         public void setspandiv(int x1, int y1, int x2, int y2, int x3, int y3, string txt, TextView txtview)
         {
-            SpannableString spannableString = new SpannableString(txt);
-
-            if (x1 == -1) { x1 = 0; }
-            if (y1 == -1) { y1 = 0; }
-            if (x2 == -1) { x2 = 0; }
-            if (y2 == -1) { y2 = 0; }
-            if (x3 == -1) { x3 = 0; }
-            if (y3 == -1) { y3 = 0; }
-
-            spannableString.SetSpan(new Android.Text.Style.ForegroundColorSpan(Color.Red), x1, y1, SpanTypes.ExclusiveExclusive);
-            spannableString.SetSpan(new Android.Text.Style.ForegroundColorSpan(Color.Red), x2, y2, SpanTypes.ExclusiveExclusive);
-            spannableString.SetSpan(new Android.Text.Style.ForegroundColorSpan(Color.Red), x3, y3, SpanTypes.ExclusiveExclusive);
-            txtview.SetText(spannableString, TextView.BufferType.Spannable);
-
+            setspan(x1, y1, x2, y2, x3, y3, txt, txtview);
         }
 
         public void setspan(int x1, int y1, int x2, int y2, int x3, int y3, string txt, TextView txtview)
